@@ -85,6 +85,7 @@ namespace renbeZo.ValidationTypes.FormVersion.Tests
 				"SekciaZiadatelPO[0].SekciaAdresaZiadatelaPO[0].PSCPO",
 				"sekciaZiadatel[0].Ziadatel",
 			}, Keys(Read(xml).Validate()));
+			Assert.Equal(new[] { "SekciaUdajeOTypovomSchvaleni[0].DatumVydania" }, Keys(Read(FilledForm.Replace("<DatumVydania>15.03.2024<", "<DatumVydania>15/03/2024<")).Validate()));
 		}
 
 		[Fact]

@@ -22,7 +22,7 @@ public partial class SekciaUdajeOTypovomSchvaleni : ValidationSectionBase {
 
 
 	private string _DatumVydania;
-		[Optional] 		[RegexPatternValidator("^[0-9]{2}.[0-9]{2}.[0-9]{4}$")]
+		[Optional] 		[RegexPatternValidator("^[0-9]{2}\\.[0-9]{2}\\.[0-9]{4}$")]
 
 		[XmlElement("DatumVydania")]
 
