@@ -14,8 +14,14 @@ namespace ValidateForm
 				return 2;
 			}
 			ValidationResults results;
-			using (StreamReader reader = new StreamReader(args[0]))
-				results = FormSchemaValidator.Validate<ROZSIRENIE_VIACSTUPNOVEHO_TYPOVEHO_SCHVALENIA_ES_VOZIDLA>(reader);
+			try {
+				using (StreamReader reader = new StreamReader(args[0]))
+					results = FormSchemaValidator.Validate<ROZSIRENIE_VIACSTUPNOVEHO_TYPOVEHO_SCHVALENIA_ES_VOZIDLA>(reader);
+			}
+			catch (IOException exception) {
+				Console.Error.WriteLine(exception.Message);
+				return 2;
+			}
 			foreach (ValidationResult result in results)
 				Console.WriteLine(result.Key + ": " + result.Message);
 			if (results.IsValid)

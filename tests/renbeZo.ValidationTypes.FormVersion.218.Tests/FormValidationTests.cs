@@ -130,6 +130,16 @@ namespace renbeZo.ValidationTypes.FormVersion.Tests
 			Assert.True(FormSchemaValidator.Validate<ROZSIRENIE_VIACSTUPNOVEHO_TYPOVEHO_SCHVALENIA_ES_VOZIDLA>(new StringReader(FilledForm)).IsValid);
 		}
 
+		[Fact]
+		public void TheExampleExitsByTheFormsValidityAndOnAFileItCannotRead() {
+			string path = Path.GetTempFileName();
+			File.WriteAllText(path, FilledForm.Replace("<PSCFO>81101<", "<PSCFO>8110<"));
+			Assert.Equal(1, ValidateForm.Program.Main(new[] { path }));
+			File.Delete(path);
+
+			Assert.Equal(2, ValidateForm.Program.Main(new[] { path }));
+		}
+
 		[Theory]
 		[InlineData("<ZIADOST><PrvaSekcia /></ZIADOST>")]
 		[InlineData("<ROZSIRENIE_VIACSTUPNOVEHO_TYPOVEHO_SCHVALENIA_ES_VOZIDLA><PrvaSekcia></ROZSIRENIE_VIACSTUPNOVEHO_TYPOVEHO_SCHVALENIA_ES_VOZIDLA>")]
